@@ -1,0 +1,6 @@
+namespace Database
+{
+    public class CustomerGroup
+    {
+    }
+}
