@@ -8,7 +8,7 @@ namespace OdinAdditionalAOTSupport
     /// The Preserve attribute keeps this class and its static constructor from being stripped;
     /// without it the references below would be removed along with the class.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
+    [Preserve]
     static class PreventCodeStrippingViaReferences
     {
         static PreventCodeStrippingViaReferences()
